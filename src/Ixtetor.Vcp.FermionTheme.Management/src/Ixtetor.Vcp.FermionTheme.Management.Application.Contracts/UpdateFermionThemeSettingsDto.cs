@@ -1,0 +1,5 @@
+namespace Ixtetor.Vcp.FermionTheme.Management;
+
+public class UpdateFermionThemeSettingsDto : FermionThemeSettingsDto
+{
+}
