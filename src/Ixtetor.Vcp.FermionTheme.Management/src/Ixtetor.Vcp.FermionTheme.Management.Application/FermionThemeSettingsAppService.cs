@@ -32,17 +32,17 @@ public class FermionThemeSettingsAppService : ApplicationService, IFermionThemeS
 
         Enum.TryParse(menuStatusStr, out MenuStatus menuStatus);
 
-        var themeStyle = await SettingManager
+        var styleStr = await SettingManager
             .GetOrNullForCurrentUserAsync("Ixtetor.Vcp.FermionTheme.Style")
             .ConfigureAwait(false);
 
-        Enum.TryParse(themeStyle, out FermionStyle style);
+        Enum.TryParse(styleStr, out FermionStyle style);
 
-        var publicStyle = await SettingManager
+        var publicLayoutStyleStr = await SettingManager
             .GetOrNullForCurrentUserAsync("Ixtetor.Vcp.FermionTheme.Style.PublicLayout")
             .ConfigureAwait(false);
 
-        Enum.TryParse(publicStyle, out FermionStyle publicLayoutStyle);
+        Enum.TryParse(publicLayoutStyleStr, out FermionStyle publicLayoutStyle);
 
         return new FermionThemeSettingsDto
         {
